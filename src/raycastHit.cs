@@ -10,8 +10,7 @@ public class raycastHit : MonoBehaviour {
 		shoot = false;
 	}
 	public void fire(){
-
-
+		shoot = true;
 	}
 	public void Update() {
 		
