@@ -25,7 +25,7 @@ public class raycastHit : MonoBehaviour {
 				if (hit.transform.gameObject.tag != "Enemy") {
 					// The decal's up axis is turned to the surface normal, so it lies flat against
 					// the hit surface.
-					bulletHit = Instantiate (bulletTex, hit.point, Quaternion.FromToRotation (Vector3.up, hit.normal)) as GameObject;
+					bulletHit = Instantiate (bulletTex, hit.point, Quaternion.FromToRotation (Vector3.up, hit.normal));
 					bulletHit.transform.parent = hit.transform;
 				}
 			}
